@@ -67,6 +67,11 @@ namespace ReleaseBatchFileCreator
 
         public static string NETWORK_DRIVE_FOLDER_NAME_IMS = "ims";
 
+        /// <summary>
+        /// 백업드라이브 공유폴더명. 그 루트에 SYVONIA.GAM, SYVONIA.GES, SYVONIA.IMS 가 있음
+        /// </summary>
+        public static string NETWORK_DRIVE_FOLDER_NAME_BACKUP = "backup";
+
         public static string CLOUD_DISK_PATH = "2.시스템운영(SM)\\G-AMS\\80.SI기본교육\\ReleaseBatchFileCreator_File_List\\";
 
         public static string DEXTUPLOAD_INSTALL_PATH = "C:\\Program Files (x86)\\DEVPIA\\DEXTUpload.NET Professional";
