@@ -132,9 +132,10 @@ namespace ReleaseBatchFileCreator.Tests
         }
 
         [Theory]
-        [InlineData("rel", "backup_20170101_kim", "MSG_ERR_007")]
+        [InlineData("C:", "backup_20170101_kim", "MSG_ERR_007")]
         [InlineData("\\\\server\\rel", "backup_20170101_kim", "MSG_ERR_007")]
         [InlineData("C:\\rel", "", "MSG_ERR_008")]
+        [InlineData("C:\\rel", "bak_20170101_kim", "MSG_ERR_008")]
         [InlineData("C:\\rel", "x_backup_20170101_kim", "MSG_ERR_008")]
         [InlineData("C:\\rel", "backup_2017_kim", "MSG_ERR_008")]
         [InlineData("C:\\rel", "backup_20170101", "MSG_ERR_008")]
