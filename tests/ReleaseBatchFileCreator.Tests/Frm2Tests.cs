@@ -39,8 +39,7 @@ namespace ReleaseBatchFileCreator.Tests
         /// </summary>
         private System.Collections.Generic.List<string> Send(Action<Form> then, params object[] sends)
         {
-            Frm1 main = Main;
-            return Ui.Run(() => Ui.Handle(main, "webServiceHelperToolStripMenuItem_Click"), f =>
+            return Menu("webServiceHelperToolStripMenuItem_Click", f =>
             {
                 for (int i = 0; i < sends.Length; i += 3)
                 {

@@ -14,8 +14,7 @@ namespace ReleaseBatchFileCreator.Tests
         /// </summary>
         private System.Collections.Generic.List<string> Create(params string[] inputs)
         {
-            Frm1 main = Main;
-            return Ui.Run(() => Ui.Handle(main, "MenuToolCreateNetworkDriveConnection_Click"), f =>
+            return Menu("MenuToolCreateNetworkDriveConnection_Click", f =>
             {
                 for (int i = 0; i < inputs.Length; i += 2)
                 {

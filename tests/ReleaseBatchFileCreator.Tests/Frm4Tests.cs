@@ -16,8 +16,7 @@ namespace ReleaseBatchFileCreator.Tests
         /// </summary>
         private System.Collections.Generic.List<string> Status(Action<Form> onStatus, params DialogResult[] answers)
         {
-            Frm1 main = Main;
-            return Ui.Run(() => Ui.Handle(main, "MenuItemStatus_Click"), f => { if (f is Frm4) { onStatus(f); } }, answers);
+            return Menu("MenuItemStatus_Click", f => { if (f is Frm4) { onStatus(f); } }, answers);
         }
 
         private static string[] Read(Form f)

@@ -19,8 +19,7 @@ namespace ReleaseBatchFileCreator.Tests
         /// </summary>
         private List<string> Menu(string handler, params DialogResult[] answers)
         {
-            Frm1 main = Main;
-            return Ui.Run(() => Ui.Handle(main, handler), null, answers);
+            return Menu(handler, null, answers);
         }
 
         /// <summary>

@@ -44,6 +44,15 @@ namespace ReleaseBatchFileCreator.Tests
             }
         }
 
+        /// <summary>
+        /// 메인 폼의 메뉴 핸들러를 부르고 보인 메세지/대화상자를 돌려준다 (Ui.Run)
+        /// </summary>
+        protected List<string> Menu(string handler, Action<Form> onDialog, params DialogResult[] answers)
+        {
+            Frm1 shown = Main;
+            return Ui.Run(() => Ui.Handle(shown, handler), onDialog, answers);
+        }
+
         protected T Get<T>(string name) { return Ui.Get<T>(Main, name); }
 
         protected void Write(string name, params string[] lines) { File.WriteAllLines(Path.Combine(Dir, name), lines); }
