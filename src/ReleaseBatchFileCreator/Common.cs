@@ -282,9 +282,9 @@ namespace ReleaseBatchFileCreator
             string[] asciiFileExts = ASCII_FILE_EXT.Split(';');
             for (int i = 0; i < asciiFileExts.Length; i++)
             {
-                // Ordinal, case-sensitive match, so "a.aspx" passes but "a.ASPX" does not. A file
-                // with no extension gives "" and never matches.
-                if (ext == asciiFileExts[i])
+                // Letter case is ignored, so "a.aspx" and "a.ASPX" both pass. A file with no
+                // extension gives "" and never matches.
+                if (string.Equals(ext, asciiFileExts[i], StringComparison.OrdinalIgnoreCase))
                 {
                     result = true;
                     break;
@@ -323,6 +323,7 @@ namespace ReleaseBatchFileCreator
                 string args = "\"" + localFileInfo + "\" \"" + serverFileInfo + "\"";
 
                 Process ps = new Process();
+                bool started = false;
 
                 try
                 {
@@ -331,11 +332,11 @@ namespace ReleaseBatchFileCreator
                     ps.StartInfo.FileName = WINMERGE_INSTALL_PATH + "\\WinMergeU";
                     ps.StartInfo.Arguments = args;
                     ps.StartInfo.CreateNoWindow = true;
-                    ps.Start();
+                    started = ps.Start();
                 }
                 catch (Exception e)
                 {
-                    if (ps.HasExited == false)
+                    if (started && ps.HasExited == false)
                     {
                         ps.Kill();
                     }
@@ -366,17 +367,18 @@ namespace ReleaseBatchFileCreator
                 {
                     string args = "\"" + fileName + "\"";
                     Process ps = new Process();
+                    bool started = false;
 
                     try
                     {
                         ps.StartInfo.FileName = "notepad";
                         ps.StartInfo.Arguments = args;
                         ps.StartInfo.CreateNoWindow = true;
-                        ps.Start();
+                        started = ps.Start();
                     }
                     catch (Exception e)
                     {
-                        if (ps.HasExited == false)
+                        if (started && ps.HasExited == false)
                         {
                             ps.Kill();
                         }
@@ -408,17 +410,18 @@ namespace ReleaseBatchFileCreator
                 // Quoted so explorer treats a path with spaces as one folder argument.
                 string args = "\"" + path + "\"";
                 Process ps = new Process();
+                bool started = false;
 
                 try
                 {
                     ps.StartInfo.FileName = "explorer";
                     ps.StartInfo.Arguments = args;
                     ps.StartInfo.CreateNoWindow = true;
-                    ps.Start();
+                    started = ps.Start();
                 }
                 catch (Exception e)
                 {
-                    if (ps.HasExited == false)
+                    if (started && ps.HasExited == false)
                     {
                         ps.Kill();
                     }

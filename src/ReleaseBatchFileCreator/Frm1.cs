@@ -765,6 +765,7 @@ namespace ReleaseBatchFileCreator
                     if (MessageBox.Show(Common.MSG_CFM_003, "Confirm Connect", MessageBoxButtons.YesNo) == DialogResult.Yes)
                     {
                         Process p = new Process();
+                        bool started = false;
                         try
                         {
                             // Only the existence of the file in
@@ -772,13 +773,11 @@ namespace ReleaseBatchFileCreator
                             // runs is the one in the current directory.
                             p.StartInfo.FileName = System.Environment.CurrentDirectory + "\\" + Common.NETWORK_DRIVE_CONNECT_BATCH_FILE_NAME;
                             p.StartInfo.CreateNoWindow = true;
-                            p.Start();
+                            started = p.Start();
                         }
                         catch (Exception ex)
                         {
-                            // HasExited throws if the process never started, and that throws out
-                            // to the outer catch, which shows the message instead.
-                            if (p.HasExited == false)
+                            if (started && p.HasExited == false)
                             {
                                 p.Kill();
                             }
@@ -814,15 +813,16 @@ namespace ReleaseBatchFileCreator
                     if (MessageBox.Show(Common.MSG_CFM_005, "Confirm DisConnect", MessageBoxButtons.YesNo) == DialogResult.Yes)
                     {
                         Process p = new Process();
+                        bool started = false;
                         try
                         {
                             p.StartInfo.FileName = System.Environment.CurrentDirectory + "\\" + Common.NETWORK_DRIVE_DISCONN_BATCH_FILE_NAME;
                             p.StartInfo.CreateNoWindow = true;
-                            p.Start();
+                            started = p.Start();
                         }
                         catch (Exception ex)
                         {
-                            if (p.HasExited == false)
+                            if (started && p.HasExited == false)
                             {
                                 p.Kill();
                             }
@@ -1038,13 +1038,13 @@ namespace ReleaseBatchFileCreator
                         string sPath = "./list_" + aSystem[i] + "_" + aServer[i] + ".txt";
 
                         FileInfo fi = new FileInfo(sPath);
-                        StreamWriter m_Stream;
-                        // CreateText truncates any existing list file before the directory walk
-                        // starts. A walk that fails therefore leaves that list empty or partial.
-                        m_Stream = fi.CreateText();
+                        StreamWriter m_Stream = null;
 
                         try
                         {
+                            // CreateText truncates any existing list file before the directory walk
+                            // starts. A walk that fails therefore leaves that list empty or partial.
+                            m_Stream = fi.CreateText();
                             // 파일을 읽어들여 내용을 뿌려줌
                             string[] directories = Directory.GetDirectories(sDirPath, "*", SearchOption.AllDirectories);
 
@@ -1077,7 +1077,10 @@ namespace ReleaseBatchFileCreator
                         }
                         finally
                         {
-                            m_Stream.Dispose();
+                            if (m_Stream != null)
+                            {
+                                m_Stream.Dispose();
+                            }
                         }
                     }
                 }
@@ -1187,7 +1190,7 @@ namespace ReleaseBatchFileCreator
             try
             {
                 // tabpage 갯수만큼 구분하여 만듭니다
-                for (int i = 0; i < tcContents.TabIndex; i++)
+                for (int i = 0; i < tcContents.TabPages.Count; i++)
                 {
                     string sFileName = cobTargetServer.SelectedItem.ToString() + "_" + txtFileName.Text.Trim() + "_";
                     string sFileContentRaw = "";
@@ -1340,13 +1343,13 @@ namespace ReleaseBatchFileCreator
             // 파일생성, app 폴더에 이미 있는 경우 덮어씌운다
             string sFilePath = "./" + Common.CONFIG_FILE_NAME ;
             FileInfo fi = new FileInfo(sFilePath);
-            StreamWriter m_Stream;
-            // The file is overwritten in place, and its keys must stay equal to the TextBox Names
-            // that ConfigFileImport looks up.
-            m_Stream = fi.CreateText();
+            StreamWriter m_Stream = null;
 
             try
             {
+                // The file is overwritten in place, and its keys must stay equal to the TextBox Names
+                // that ConfigFileImport looks up.
+                m_Stream = fi.CreateText();
                 m_Stream.WriteLine("txtFileName=" + txtFileName.Text.Trim());
                 
                 m_Stream.WriteLine("txtGamsDrive62=" + txtGamsDrive62.Text.Trim());
@@ -1393,7 +1396,10 @@ namespace ReleaseBatchFileCreator
             }
             finally
             {
-                m_Stream.Dispose();
+                if (m_Stream != null)
+                {
+                    m_Stream.Dispose();
+                }
             }
         }
         #endregion
@@ -1655,11 +1661,11 @@ namespace ReleaseBatchFileCreator
                                 string sPath = "./backup_folder_file_list_" + aSystem[i] + "_" + aServer[i] + ".txt";
 
                                 FileInfo fi = new FileInfo(sPath);
-                                StreamWriter m_Stream;
-                                m_Stream = fi.CreateText();
+                                StreamWriter m_Stream = null;
 
                                 try
                                 {
+                                    m_Stream = fi.CreateText();
                                     // 파일을 읽어들여 내용을 뿌려줌
                                     string[] directories = Directory.GetDirectories(sDirPath, "*", SearchOption.AllDirectories);
 
@@ -1686,7 +1692,10 @@ namespace ReleaseBatchFileCreator
                                 }
                                 finally
                                 {
-                                    m_Stream.Dispose();
+                                    if (m_Stream != null)
+                                    {
+                                        m_Stream.Dispose();
+                                    }
                                 }
                             }
                         }

@@ -30,6 +30,7 @@ namespace ReleaseBatchFileCreator
         private System.Windows.Forms.Label lblInitial;
         private System.Windows.Forms.Label lblInitialMsg;
         private System.Windows.Forms.TextBox txtSettingInitial;
+        private System.Windows.Forms.ToolTip ttStatus;
 
         /// <summary>
         /// 사용 중인 모든 리소스를 정리합니다.
@@ -52,6 +53,7 @@ namespace ReleaseBatchFileCreator
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Frm4));
             this.gbRequired = new System.Windows.Forms.GroupBox();
             this.txtSettingInitial = new System.Windows.Forms.TextBox();
@@ -76,6 +78,7 @@ namespace ReleaseBatchFileCreator
             this.lblDextUploadLicense = new System.Windows.Forms.Label();
             this.lblDextUploadLicenseMsg = new System.Windows.Forms.Label();
             this.btnRefresh = new System.Windows.Forms.Button();
+            this.ttStatus = new System.Windows.Forms.ToolTip(this.components);
             this.gbRequired.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pboxNetworkDriveConnect)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pboxInitial)).BeginInit();

@@ -137,8 +137,7 @@ namespace ReleaseBatchFileCreator
                 // example, a 30-character message shows its first 24. The full text is available
                 // in the tooltip.
                 this.lblNetworkDriveConnectStatusMsg.Text = statusmsg.Length > 24 ? statusmsg.Substring(0, 24) + "..." : statusmsg;
-                ToolTip tt = new ToolTip();
-                tt.SetToolTip(this.lblNetworkDriveConnectStatusMsg, statusmsg);
+                this.ttStatus.SetToolTip(this.lblNetworkDriveConnectStatusMsg, statusmsg);
             }
 
             string initialmsg = this._frm1.GetInitialInfo();
@@ -182,16 +181,11 @@ namespace ReleaseBatchFileCreator
                 this.lblDextUploadLicenseMsg.Text = Common.MSG_ERR_022;
             }
 
-            ToolTip tt_refresh = new ToolTip();
-            tt_refresh.SetToolTip(this.btnRefresh, "새로고침");
-            ToolTip tt_getAllListFileFromCloudDisk = new ToolTip();
-            tt_getAllListFileFromCloudDisk.SetToolTip(this.btnAllListFileFromCloudDisk, "클라우드디스크내 전체목록파일을 로컬로 가져옵니다");
-            ToolTip tt_netdriveConnBatchFile = new ToolTip();
-            tt_netdriveConnBatchFile.SetToolTip(this.btnNetworkDriveConnect, "네트워크드라이브연결을 위한 배치파일을 생성합니다");
-            ToolTip tt_netdriveConn = new ToolTip();
-            tt_netdriveConn.SetToolTip(this.btnNetworkDriveConnectStatus, "네트워크드라이브를 연결합니다. 기존에 연결된 네트워크드라이브는 모두 해제됩니다");
-            ToolTip tt_initial = new ToolTip();
-            tt_initial.SetToolTip(this.btnInitial, "이니셜을 저장/변경합니다");
+            this.ttStatus.SetToolTip(this.btnRefresh, "새로고침");
+            this.ttStatus.SetToolTip(this.btnAllListFileFromCloudDisk, "클라우드디스크내 전체목록파일을 로컬로 가져옵니다");
+            this.ttStatus.SetToolTip(this.btnNetworkDriveConnect, "네트워크드라이브연결을 위한 배치파일을 생성합니다");
+            this.ttStatus.SetToolTip(this.btnNetworkDriveConnectStatus, "네트워크드라이브를 연결합니다. 기존에 연결된 네트워크드라이브는 모두 해제됩니다");
+            this.ttStatus.SetToolTip(this.btnInitial, "이니셜을 저장/변경합니다");
         }
 
         #region 이벤트
@@ -230,11 +224,10 @@ namespace ReleaseBatchFileCreator
             // txtInitial line.
             string path = @"./" + Common.CONFIG_FILE_NAME;
             FileInfo fileInfo = new FileInfo(path);
-            // The file is opened before the try block. A failure to create it is not shown by the
-            // catch below.
-            StreamWriter toFile = fileInfo.CreateText();
+            StreamWriter toFile = null;
             try
             {
+                toFile = fileInfo.CreateText();
                 // The initial is trimmed before it is written. The empty check above only rejects
                 // text that is entirely whitespace.
                 toFile.WriteLine("txtInitial=" + this.txtSettingInitial.Text.Trim());
@@ -250,7 +243,10 @@ namespace ReleaseBatchFileCreator
             }
             finally
             {
-                toFile.Dispose();
+                if (toFile != null)
+                {
+                    toFile.Dispose();
+                }
             }
         }
         #endregion

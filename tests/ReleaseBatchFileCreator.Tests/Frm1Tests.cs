@@ -242,14 +242,21 @@ namespace ReleaseBatchFileCreator.Tests
         }
 
         [Fact]
-        public void DiffWithWinMerge_ReportsWinMergeNotInstalled()
+        public void DiffWithWinMerge_ReportsWinMergeNotInstalledOrNotStarted()
         {
             Assert.False(Get<Button>("btnDiffWithWinMerge").Enabled);
             Assert.Equal(new[] { Common.MSG_ERR_021 }, Ui.Run(() => Ui.Handle(Main, "btnDiffWithWinMerge_Click")));
 
             Select("bin", "A.aspx");
-            Get<TextBox>("txtLocalPath").Text = Dir;
+            Get<TextBox>("txtLocalPath").Text = "C:\\rel";
             Assert.Equal(new[] { Common.MSG_ERR_005 }, Ui.Run(() => Ui.Handle(Main, "btnDiffWithWinMerge_Click")));
+
+            // 설치폴더는 있으나 WinMergeU 가 없으면 시작 실패 메세지를 보인다
+            Directory.CreateDirectory(Common.WINMERGE_INSTALL_PATH);
+            Directory.CreateDirectory(Path.Combine(Dir, "bin"));
+            File.WriteAllText(Path.Combine(Dir, "bin", "A.aspx"), "");
+            Write("C:\\rel\\A.aspx", "");
+            Assert.Equal(new[] { new System.ComponentModel.Win32Exception(2).Message }, Ui.Run(() => Ui.Handle(Main, "btnDiffWithWinMerge_Click")));
         }
     }
 }
