@@ -25,7 +25,7 @@ namespace ReleaseBatchFileCreator
         /// Computed once at class load, so it keeps the start-up date for the whole run, even if
         /// the program stays open past midnight.
         /// </summary>
-        public static string YYYMMDD = System.DateTime.Now.ToString("yyyyMMdd");
+        public static string YYYYMMDD = System.DateTime.Now.ToString("yyyyMMdd");
 
         public static string CONFIG_FILE_NAME = "config.txt";
 
@@ -216,7 +216,7 @@ namespace ReleaseBatchFileCreator
 
         #endregion
 
-        #region 4. Sub Funtion (공통 함수) ##################################
+        #region 4. Sub Function (공통 함수) ##################################
 
         /// <summary>
         /// 경로에 \\가 제일 뒤에 붙어있지 않다면 붙여준다

@@ -111,7 +111,7 @@ namespace ReleaseBatchFileCreator
             txtInitial.Text = "";
 
             // backup folder name
-            txtBackupFolderName.Text = "backup_" + Common.YYYMMDD + "_" + txtInitial.Text;
+            txtBackupFolderName.Text = "backup_" + Common.YYYYMMDD + "_" + txtInitial.Text;
             // target server
             cobTargetServer.SelectedIndex = 0;
             // The combo is set to DropDownList after choosing index 0, so the user can only pick
@@ -1320,7 +1320,7 @@ namespace ReleaseBatchFileCreator
                 }
 
                 // 백업폴더명
-                txtBackupFolderName.Text = "backup_" + Common.YYYMMDD + "_" + txtInitial.Text;
+                txtBackupFolderName.Text = "backup_" + Common.YYYYMMDD + "_" + txtInitial.Text;
             }
             catch (Exception ex)
             {

@@ -65,7 +65,7 @@ namespace ReleaseBatchFileCreator.Tests
             var seen = ShowMain();
 
             Assert.Equal(new[] { "Frm4" }, seen);
-            Assert.Equal("backup_" + Common.YYYMMDD + "_kim", Get<TextBox>("txtBackupFolderName").Text);
+            Assert.Equal("backup_" + Common.YYYYMMDD + "_kim", Get<TextBox>("txtBackupFolderName").Text);
             Assert.Equal("C:\\rel\\", Get<TextBox>("txtLocalPath").Text);
             Assert.Equal("(" + Common.MSG_ERR_011 + ")", Get<Label>("lblDirListCreateDt").Text);
         }

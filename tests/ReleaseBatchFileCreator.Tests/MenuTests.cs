@@ -79,7 +79,7 @@ namespace ReleaseBatchFileCreator.Tests
 
             Assert.Empty(Menu("MenuImport_Click"));
             Assert.Equal("D:\\", Get<TextBox>("txtGamsDrive62").Text);
-            Assert.Equal("backup_" + Common.YYYMMDD + "_lee", Get<TextBox>("txtBackupFolderName").Text);
+            Assert.Equal("backup_" + Common.YYYYMMDD + "_lee", Get<TextBox>("txtBackupFolderName").Text);
         }
 
         [Fact]
