@@ -172,10 +172,10 @@ namespace ReleaseBatchFileCreator
             // GES, IMS) on each server (62, 63, QA). Any other count opens the status dialog.
             if (Directory.Exists(sDirPath))
             {
-                string[] sDirInfo = Directory.GetFiles(sDirPath, Common.LIST_FILE_PATTERN);
+                string[] sFileList = Directory.GetFiles(sDirPath, Common.LIST_FILE_PATTERN);
                 // With all nine files present, the dialog still opens when the cloud disk holds a
                 // newer list, or holds one that is missing here.
-                if(sDirInfo.Length == 9)
+                if(sFileList.Length == 9)
                 {
                     // 2. 클라우드 디스크의 파일목록파일이 최신정보인 경우
                     string sCloudDiskWriteDate = GetNewCloudDiskWriteDate();
@@ -295,11 +295,11 @@ namespace ReleaseBatchFileCreator
                 if (driveInfo.IsReady && driveInfo.DriveType.ToString().ToUpper() == "NETWORK")
                 {
                     // check whether it's connected drive or not
-                    string sDrvLetter = driveInfo.Name + Common.CLOUD_DISK_PATH;
-                    if(Directory.Exists(sDrvLetter))
+                    string sCloudDiskPath = driveInfo.Name + Common.CLOUD_DISK_PATH;
+                    if(Directory.Exists(sCloudDiskPath))
                     {
                         // check files
-                        string[] sFileList = Directory.GetFiles(sDrvLetter, Common.LIST_FILE_PATTERN);
+                        string[] sFileList = Directory.GetFiles(sCloudDiskPath, Common.LIST_FILE_PATTERN);
                         if(sFileList.Length > 0)
                         {
                             foreach (string sFile in sFileList)
@@ -1486,11 +1486,11 @@ namespace ReleaseBatchFileCreator
                         if (driveInfo.IsReady && driveInfo.DriveType.ToString().ToUpper() == "NETWORK")
                         {
                             // check whether it's connected drive or not
-                            string sDrvLetter = driveInfo.Name + Common.CLOUD_DISK_PATH;
-                            if (Directory.Exists(sDrvLetter))
+                            string sCloudDiskPath = driveInfo.Name + Common.CLOUD_DISK_PATH;
+                            if (Directory.Exists(sCloudDiskPath))
                             {
                                 // check files
-                                string[] sFileList = Directory.GetFiles(sDrvLetter, "*.txt");
+                                string[] sFileList = Directory.GetFiles(sCloudDiskPath, "*.txt");
                                 foreach (string sFile in sFileList)
                                 {
                                     // 파일명
@@ -1931,14 +1931,14 @@ namespace ReleaseBatchFileCreator
         {
             if (e.Data.GetDataPresent(DataFormats.FileDrop))
             {
-                string[] AR_STR = (string[])e.Data.GetData(DataFormats.FileDrop);
+                string[] arDropFiles = (string[])e.Data.GetData(DataFormats.FileDrop);
                 string sFileFullPath = "";
 
                 // Only one dropped file is accepted. Dropping a folder fills nothing, because
                 // FileInfo.Exists is false for a directory.
-                if (AR_STR.Length > 1) { MessageBox.Show(Common.MSG_ERR_012); return; }
+                if (arDropFiles.Length > 1) { MessageBox.Show(Common.MSG_ERR_012); return; }
 
-                foreach (string STR in AR_STR) { sFileFullPath = sFileFullPath + STR; }
+                foreach (string sDropFile in arDropFiles) { sFileFullPath = sFileFullPath + sDropFile; }
 
                 FileInfo fi = new FileInfo(sFileFullPath);
                 if (fi.Exists)
