@@ -1063,7 +1063,7 @@ namespace ReleaseBatchFileCreator
                                             // the search and BatchContentsCreate parse by
                                             // position.
                                             string sFileWriteDate = Directory.GetLastWriteTime(filepath).ToString(Common.DATE_FORMAT);
-                                            m_Stream.WriteLine(sFileWriteDate + " | " + filepath.ToString());
+                                            m_Stream.WriteLine(sFileWriteDate + " | " + filepath);
                                         }
                                     }
                                 }
@@ -1679,7 +1679,7 @@ namespace ReleaseBatchFileCreator
                                             if (filepath.Contains("back") || filepath.Contains("bak") || filepath.Contains("2007") || filepath.Contains("2008") || filepath.Contains("2009") || filepath.Contains("2010") || filepath.Contains("2011") || filepath.Contains("2012") || filepath.Contains("2013") || filepath.Contains("2014") || filepath.Contains("2015") || filepath.Contains("2016") || filepath.Contains("2017") || filepath.Contains("2018") || filepath.Contains("2019") || filepath.Contains("2020") || filepath.Contains("폴더") || filepath.Contains("사본") || filepath.Contains("_."))
                                             {
                                                 string sFileWriteDate = Directory.GetLastWriteTime(filepath).ToString(Common.DATE_FORMAT);
-                                                m_Stream.WriteLine(sFileWriteDate + " | " + filepath.ToString());
+                                                m_Stream.WriteLine(sFileWriteDate + " | " + filepath);
                                             }
                                         }
                                     }
