@@ -2097,9 +2097,9 @@ namespace ReleaseBatchFileCreator
                 , "IMS", "IMS", "IMS"
             };
 
-            // The 18 result slots line up by index with sDriveNm and sDriveTp, so all three arrays
+            // The result slots line up by index with sDriveNm and sDriveTp, so all three arrays
             // must keep the same length and order.
-            string[] sResult = new string[18];
+            string[] sResult = new string[sDriveNm.Length];
             
             StringBuilder sbErr = new StringBuilder() ;
             

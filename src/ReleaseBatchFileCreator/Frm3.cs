@@ -84,12 +84,12 @@ namespace ReleaseBatchFileCreator
             sbConnect.AppendLine("net use * /delete /y");
             for (int i = 0; i < this.aDriveNmServer.Length; i++)
             {
-                sbConnect.AppendLine(GetNetUseLine(this.aDriveNmServer[i], aServerIp[i % 3], aFolderNm[i / 3]));
+                sbConnect.AppendLine(GetNetUseLine(this.aDriveNmServer[i], aServerIp[i % aServerIp.Length], aFolderNm[i / aServerIp.Length]));
             }
             // 백업드라이브는 서버의 백업 공유폴더 (루트에 SYVONIA.GAM, SYVONIA.GES, SYVONIA.IMS)
             for (int i = 0; i < this.aDriveNmBackup.Length; i++)
             {
-                sbConnect.AppendLine(GetNetUseLine(this.aDriveNmBackup[i], aServerIp[i % 3], Common.NETWORK_DRIVE_FOLDER_NAME_BACKUP));
+                sbConnect.AppendLine(GetNetUseLine(this.aDriveNmBackup[i], aServerIp[i % aServerIp.Length], Common.NETWORK_DRIVE_FOLDER_NAME_BACKUP));
             }
 
             try
