@@ -52,18 +52,18 @@ namespace ReleaseBatchFileCreator
                 if(rbtnTargetServerQa.Checked)
                 {
                     string strCust = cobCustList.GetItemText(cobCustList.SelectedItem);
-                    string result = strCust;
+                    string strCustName = strCust;
                     if (strCust.Contains("]"))
                     {
                         // For a display text like "[920813] 고객사A", splitting on ']' gives the name
                         // "고객사A" at index 1, which fills the #1 placeholder of the message.
-                        string[] lID = strCust.Split(new char[] { ']' });
-                        if (lID.Length > 0)
+                        string[] arCust = strCust.Split(new char[] { ']' });
+                        if (arCust.Length > 0)
                         {
-                            result = lID[1].Trim();
+                            strCustName = arCust[1].Trim();
                         }
                     }
-                    MessageBox.Show(Common.MSG_ERR_017.Replace("#1", result));
+                    MessageBox.Show(Common.MSG_ERR_017.Replace("#1", strCustName));
                     rbtnTargetServerProd.Checked = true;
                     rbtnTargetServerQa.Checked = false;
                     return false;
@@ -91,14 +91,12 @@ namespace ReleaseBatchFileCreator
                         // SelectedItem is a KeyValuePair because the list is bound to the
                         // dictionary; the Value is the company code sent to the service.
                         string strCompanycode = ((KeyValuePair<string, string>)cobCustList.SelectedItem).Value;
-                        string strResultXML_Single;
                         // setUrl takes a string flag, not a server name: "false" selects
                         // production and "true" selects QA, so the inversion here is deliberate.
                         string strTargetServerTypeFlag = (rbtnTargetServerProd.Checked) ? "false" : "true";
-                        EP_IF.EPIF result = new EP_IF.EPIF();
-                        result.setUrl(strTargetServerTypeFlag);
-                        strResultXML_Single = result.WsEPIF(strCompanycode, tbInputXml.Text);
-                        tbOutputXml.Text = strResultXML_Single;
+                        EP_IF.EPIF epif = new EP_IF.EPIF();
+                        epif.setUrl(strTargetServerTypeFlag);
+                        tbOutputXml.Text = epif.WsEPIF(strCompanycode, tbInputXml.Text);
                     }
                     catch (Exception ex)
                     {
