@@ -108,8 +108,8 @@ namespace ReleaseBatchFileCreator
                 }
             }
 
-            FileInfo file1 = new FileInfo(Common.NETWORK_DRIVE_BATCH_FILE_CREATE_PATH + Common.NETWORK_DRIVE_CONNECT_BATCH_FILE_NAME);
-            if (file1.Exists)
+            FileInfo connectBatchFile = new FileInfo(Common.NETWORK_DRIVE_BATCH_FILE_CREATE_PATH + Common.NETWORK_DRIVE_CONNECT_BATCH_FILE_NAME);
+            if (connectBatchFile.Exists)
             {
                 //  네트워크드라이브 연결용 배치파일 존재
                 this.pboxNetworkDriveConnect.Image = global::ReleaseBatchFileCreator.Properties.Resources.accept;
