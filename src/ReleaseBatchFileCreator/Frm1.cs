@@ -1015,9 +1015,9 @@ namespace ReleaseBatchFileCreator
                     // 문자열을 배열에 넣음
                     aDirPath = sDirPath.Split('^');
                     aSystem = sSystem.Split('^');
-                    // aServer is never reduced. After GAM or GES is removed, index i pairs the
-                    // remaining drives with the wrong server suffix from the front of
-                    // "62^63^QA^...". The loop still runs because it follows aSystem.Length.
+                    // aServer is never reduced. Each system takes three entries and "62^63^QA"
+                    // repeats every three, so index i still gives each remaining drive its own
+                    // server suffix. The loop follows aSystem.Length.
                     aServer = sServer.Split('^');
 
                     string[] sFileExt = Common.TARGET_FILE_EXT.Split(';');
