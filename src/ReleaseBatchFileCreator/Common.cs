@@ -323,7 +323,6 @@ namespace ReleaseBatchFileCreator
                 string args = "\"" + localFileInfo + "\" \"" + serverFileInfo + "\"";
 
                 Process ps = new Process();
-                bool started = false;
 
                 try
                 {
@@ -332,14 +331,10 @@ namespace ReleaseBatchFileCreator
                     ps.StartInfo.FileName = WINMERGE_INSTALL_PATH + "\\WinMergeU";
                     ps.StartInfo.Arguments = args;
                     ps.StartInfo.CreateNoWindow = true;
-                    started = ps.Start();
+                    ps.Start();
                 }
                 catch (Exception e)
                 {
-                    if (started && ps.HasExited == false)
-                    {
-                        ps.Kill();
-                    }
                     MessageBox.Show(e.Message);
                 }
             }
@@ -367,21 +362,16 @@ namespace ReleaseBatchFileCreator
                 {
                     string args = "\"" + fileName + "\"";
                     Process ps = new Process();
-                    bool started = false;
 
                     try
                     {
                         ps.StartInfo.FileName = "notepad";
                         ps.StartInfo.Arguments = args;
                         ps.StartInfo.CreateNoWindow = true;
-                        started = ps.Start();
+                        ps.Start();
                     }
                     catch (Exception e)
                     {
-                        if (started && ps.HasExited == false)
-                        {
-                            ps.Kill();
-                        }
                         MessageBox.Show(e.Message);
                     }
                 }
@@ -410,21 +400,16 @@ namespace ReleaseBatchFileCreator
                 // Quoted so explorer treats a path with spaces as one folder argument.
                 string args = "\"" + path + "\"";
                 Process ps = new Process();
-                bool started = false;
 
                 try
                 {
                     ps.StartInfo.FileName = "explorer";
                     ps.StartInfo.Arguments = args;
                     ps.StartInfo.CreateNoWindow = true;
-                    started = ps.Start();
+                    ps.Start();
                 }
                 catch (Exception e)
                 {
-                    if (started && ps.HasExited == false)
-                    {
-                        ps.Kill();
-                    }
                     MessageBox.Show(e.Message);
                 }
             }

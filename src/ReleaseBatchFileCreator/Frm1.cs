@@ -765,7 +765,6 @@ namespace ReleaseBatchFileCreator
                     if (MessageBox.Show(Common.MSG_CFM_003, "Confirm Connect", MessageBoxButtons.YesNo) == DialogResult.Yes)
                     {
                         Process p = new Process();
-                        bool started = false;
                         try
                         {
                             // Only the existence of the file in
@@ -773,14 +772,10 @@ namespace ReleaseBatchFileCreator
                             // runs is the one in the current directory.
                             p.StartInfo.FileName = System.Environment.CurrentDirectory + "\\" + Common.NETWORK_DRIVE_CONNECT_BATCH_FILE_NAME;
                             p.StartInfo.CreateNoWindow = true;
-                            started = p.Start();
+                            p.Start();
                         }
                         catch (Exception ex)
                         {
-                            if (started && p.HasExited == false)
-                            {
-                                p.Kill();
-                            }
                             MessageBox.Show(ex.Message);
                         }
                     }
@@ -813,19 +808,14 @@ namespace ReleaseBatchFileCreator
                     if (MessageBox.Show(Common.MSG_CFM_005, "Confirm DisConnect", MessageBoxButtons.YesNo) == DialogResult.Yes)
                     {
                         Process p = new Process();
-                        bool started = false;
                         try
                         {
                             p.StartInfo.FileName = System.Environment.CurrentDirectory + "\\" + Common.NETWORK_DRIVE_DISCONN_BATCH_FILE_NAME;
                             p.StartInfo.CreateNoWindow = true;
-                            started = p.Start();
+                            p.Start();
                         }
                         catch (Exception ex)
                         {
-                            if (started && p.HasExited == false)
-                            {
-                                p.Kill();
-                            }
                             MessageBox.Show(ex.Message);
                         }
                     }
